@@ -26,6 +26,7 @@ namespace Stubs {
         bool DeleteCustomer(string customerId);
     }
 
+    // One instance keeps the customers; WCF lets one call at a time into it (ConcurrencyMode.Single).
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
     public class CustomerService : ICustomerService {
         public const string DefaultAddress = "http://127.0.0.1:8731/CustomerService.svc";
@@ -36,41 +37,33 @@ namespace Stubs {
         }
 
         public List<Customer> GetTodosCustomer() {
-            lock (customers) {
-                return new List<Customer>(customers);
-            }
+            return new List<Customer>(customers);
         }
 
         public int InsertCustomer(Customer customer) {
-            lock (customers) {
-                if (IndexOf(customer.CustomerID) >= 0) {
-                    return 0;
-                }
-                customers.Add(customer);
-                return 1;
+            if (IndexOf(customer.CustomerID) >= 0) {
+                return 0;
             }
+            customers.Add(customer);
+            return 1;
         }
 
         public int UpdateCustomer(Customer customer) {
-            lock (customers) {
-                int index = IndexOf(customer.CustomerID);
-                if (index < 0) {
-                    return 0;
-                }
-                customers[index] = customer;
-                return 1;
+            int index = IndexOf(customer.CustomerID);
+            if (index < 0) {
+                return 0;
             }
+            customers[index] = customer;
+            return 1;
         }
 
         public bool DeleteCustomer(string customerId) {
-            lock (customers) {
-                int index = IndexOf(customerId);
-                if (index < 0) {
-                    return false;
-                }
-                customers.RemoveAt(index);
-                return true;
+            int index = IndexOf(customerId);
+            if (index < 0) {
+                return false;
             }
+            customers.RemoveAt(index);
+            return true;
         }
 
         private int IndexOf(string customerId) {
