@@ -84,20 +84,20 @@ namespace Tests {
         }
 
         [Fact]
-        public void ContractsOf002And003ExchangeTheirOwnCustomer() {
-            var service002 = new ChannelFactory<SilverLight_CRUD_WCF.CustomerServiceReference.CustomerService>(
+        public void ContractsOfTheOtherReferencesExchangeTheirOwnCustomer() {
+            var customerService = new ChannelFactory<SilverLight_CRUD_WCF.CustomerServiceReference.CustomerService>(
                 new BasicHttpBinding(), StandInService.Address).CreateChannel();
-            var customer002 = new SilverLight_CRUD_WCF.CustomerServiceReference.Customer { CustomerID = "C002", CompanyName = "Part 002" };
-            Assert.Equal(1, service002.EndInsertCustomer(service002.BeginInsertCustomer(customer002, null, null)));
-            Assert.Equal("Part 002", service002.EndGetTodosCustomer(service002.BeginGetTodosCustomer(null, null))
-                .Single(c => c.CustomerID == "C002").CompanyName);
+            var customer = new SilverLight_CRUD_WCF.CustomerServiceReference.Customer { CustomerID = "CSR1", CompanyName = "Reference Ltd" };
+            Assert.Equal(1, customerService.EndInsertCustomer(customerService.BeginInsertCustomer(customer, null, null)));
+            Assert.Equal("Reference Ltd", customerService.EndGetTodosCustomer(customerService.BeginGetTodosCustomer(null, null))
+                .Single(c => c.CustomerID == "CSR1").CompanyName);
 
-            var service003 = new ChannelFactory<SilverLight_CRUD_WCF.ClienteServiceReference1.CustomerService>(
+            var clienteService = new ChannelFactory<SilverLight_CRUD_WCF.ClienteServiceReference1.CustomerService>(
                 new BasicHttpBinding(), StandInService.Address).CreateChannel();
-            var customer003 = new SilverLight_CRUD_WCF.ClienteServiceReference1.Customer { CustomerID = "C003", CompanyName = "Part 003" };
-            Assert.Equal(1, service003.EndInsertCustomer(service003.BeginInsertCustomer(customer003, null, null)));
-            Assert.Equal("Part 003", service003.EndGetTodosCustomer(service003.BeginGetTodosCustomer(null, null))
-                .Single(c => c.CustomerID == "C003").CompanyName);
+            var cliente = new SilverLight_CRUD_WCF.ClienteServiceReference1.Customer { CustomerID = "CLI1", CompanyName = "Cliente Ltd" };
+            Assert.Equal(1, clienteService.EndInsertCustomer(clienteService.BeginInsertCustomer(cliente, null, null)));
+            Assert.Equal("Cliente Ltd", clienteService.EndGetTodosCustomer(clienteService.BeginGetTodosCustomer(null, null))
+                .Single(c => c.CustomerID == "CLI1").CompanyName);
         }
 
         [Fact]
