@@ -1,8 +1,3 @@
-using System;
-using System.Collections.ObjectModel;
-using System.ServiceModel;
-using System.Windows;
-
 namespace SilverLight_CRUD_WCF.ServiceReference1 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="", ConfigurationName="ServiceReference1.CustomerService")]
